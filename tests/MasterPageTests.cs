@@ -20,8 +20,12 @@ public class MasterPageTests
     [Fact]
     public async Task StartPageShowsTheWholeMaster()
     {
-        string page = await SiteFixture.Browser().GetStringAsync("Default.aspx");
+        HttpResponseMessage answer = await SiteFixture.Browser().GetAsync("Default.aspx");
+        string page = await answer.Content.ReadAsStringAsync();
 
+        // The menu's accents reach a browser only when the answer names its charset.
+        Assert.Equal("utf-8", answer.Content.Headers.ContentType?.CharSet);
+        Assert.Contains("Relatórios", page);
         Assert.Matches(@"<title>\s*Sigee\s*</title>", page);
         Assert.Equal(6, Regex.Matches(page, "<link href=\"/Sigee/Css/[^\"]+\" rel=\"stylesheet\"").Count);
         Assert.Equal(9, Regex.Matches(page, "<script (?:class=\"include\" )?src=\"/Sigee/Scripts/Bootstrap/[^\"]+\"></script>").Count);
