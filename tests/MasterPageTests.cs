@@ -35,10 +35,11 @@ public class MasterPageTests
         Assert.Matches("<section class=\"wrapper\" id=\"top\">\\s*<div>\\s*<h3>Bem-vindo ao Sigee.</h3>", page);
         Assert.Contains($"&copy; {DateTime.Now.Year} - Sigee", page);
         // Each slice of the string resource in its place.
-        Assert.Matches("<header class=\"header black-bg\">.*<li>\\s*<select name=\"ctl00\\$ddlEmpresa\"", Regex.Replace(page, "\\s+", " "));
-        Assert.Matches("</select>\\s*</li>.*<li>\\s*<i class=\"fa fa-user\"[^>]*></i>\\s*<span id=\"ctl00_lblFuncionarioUsuario\"", Regex.Replace(page, "\\s+", " "));
-        Assert.Matches("<h3>Bem-vindo ao Sigee.</h3>\\s*</div>\\s*</section>\\s*</section>.*<footer class=\"site-footer\">\\s*<div class=\"text-center\">\\s*&copy; \\d{4} - Sigee", Regex.Replace(page, "\\s+", " "));
-        Assert.Matches("var codigoPerfil = '';\\s.*window.location.href = 'Login.aspx';.*}\\s*</script>\\s*<form ", Regex.Replace(page, "\\s+", " "));
+        string flat = Regex.Replace(page, "\\s+", " ");
+        Assert.Matches("<header class=\"header black-bg\">.*<li>\\s*<select name=\"ctl00\\$ddlEmpresa\"", flat);
+        Assert.Matches("</select>\\s*</li>.*<li>\\s*<i class=\"fa fa-user\"[^>]*></i>\\s*<span id=\"ctl00_lblFuncionarioUsuario\"", flat);
+        Assert.Matches("<h3>Bem-vindo ao Sigee.</h3>\\s*</div>\\s*</section>\\s*</section>.*<footer class=\"site-footer\">\\s*<div class=\"text-center\">\\s*&copy; \\d{4} - Sigee", flat);
+        Assert.Matches("var codigoPerfil = '';\\s.*window.location.href = 'Login.aspx';.*}\\s*</script>\\s*<form ", flat);
     }
 
     [Fact]

@@ -29,10 +29,10 @@ public sealed class SiteFixture : IDisposable
 
     static bool Answers()
     {
-        using HttpClient probe = new() { Timeout = TimeSpan.FromSeconds(60) };
+        using HttpClient probe = Browser();
         try
         {
-            return probe.GetAsync("http://127.0.0.1:8080/Sigee/Default.aspx").Result.IsSuccessStatusCode;
+            return probe.GetAsync("Default.aspx").Result.IsSuccessStatusCode;
         }
         catch (AggregateException)
         {
